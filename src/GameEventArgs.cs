@@ -1,0 +1,4 @@
+public class GameEventArgs
+{
+    public GameEvents EventType;
+}
